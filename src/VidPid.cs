@@ -17,6 +17,8 @@ namespace NoaT1CFU
         /// </summary>
         public static bool operator==(VidPid vidPid1, VidPid vidPid2)
         {
+            if (ReferenceEquals(vidPid1, null) || ReferenceEquals(vidPid2, null))
+                return ReferenceEquals(vidPid1, vidPid2);
             return (((vidPid1.strVID == vidPid2.strVID) && (vidPid1.strPID == vidPid2.strPID)));
         }
         public static bool operator !=(VidPid vidPid1, VidPid vidPid2)

@@ -22,6 +22,12 @@ namespace NoaT1CFU.Tests
             Assert.False(device.Equals(otherCase));
             Assert.False(device == otherVid);
             Assert.False(device.Equals("1532"));
+
+            VidPid none = null;
+            Assert.False(device == none);
+            Assert.True(device != none);
+            Assert.False(none == device);
+            Assert.True(none == null);
         }
     }
 }
