@@ -19,7 +19,7 @@ namespace NoaT1CFU
         {
             if (ReferenceEquals(vidPid1, null) || ReferenceEquals(vidPid2, null))
                 return ReferenceEquals(vidPid1, vidPid2);
-            return (((vidPid1.strVID == vidPid2.strVID) && (vidPid1.strPID == vidPid2.strPID)));
+            return vidPid1.strVID == vidPid2.strVID && vidPid1.strPID == vidPid2.strPID;
         }
         public static bool operator !=(VidPid vidPid1, VidPid vidPid2)
         {
